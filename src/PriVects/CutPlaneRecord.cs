@@ -57,19 +57,19 @@ namespace PriVects
 			string s;
 			s=("(");
 			int ia,ja,ka,ib,jb,kb;
-			ia=(int)(i);
-			ja=(int)(j);
-			ka=(int)(k);
-			// Each index is truncated to two decimals, not rounded: 0.5 shows as "0.50" and 1.257
-			// as "1.25".
-			ib=(int)(i*100) % 100;
-			jb=(int)(j*100) % 100;
-			kb=(int)(k*100) % 100;
-			s +=(ia.ToString()+"."+ib.ToString("00"));
+			// Each index is truncated to two decimals, not rounded, once the binary error of i*100 is
+			// rounded off: 0.5 shows as "0.50", 0.29 as "0.29", 1.257 as "1.25" and -0.5 as "-0.50".
+			ia=(int)(Math.Round(i*100,6)/100);
+			ja=(int)(Math.Round(j*100,6)/100);
+			ka=(int)(Math.Round(k*100,6)/100);
+			ib=(int)Math.Round(i*100,6) % 100;
+			jb=(int)Math.Round(j*100,6) % 100;
+			kb=(int)Math.Round(k*100,6) % 100;
+			s +=((ia<0||ib<0?"-":"")+Math.Abs(ia).ToString()+"."+Math.Abs(ib).ToString("00"));
 			s +=(", ");
-			s +=(ja.ToString()+"."+jb.ToString("00"));
+			s +=((ja<0||jb<0?"-":"")+Math.Abs(ja).ToString()+"."+Math.Abs(jb).ToString("00"));
 			s +=(", ");
-			s +=(ka.ToString()+"."+kb.ToString("00"));
+			s +=((ka<0||kb<0?"-":"")+Math.Abs(ka).ToString()+"."+Math.Abs(kb).ToString("00"));
 			s +=(")");
 			this.tb_ind.Text=s;
 			// Space-separated, with decimal commas from a comma-decimal culture turned into dots.

@@ -111,6 +111,7 @@ namespace PriVects.Tests
                 CutPlaneRecord row = new CutPlaneRecord(1.257, 0.5, 3, 0);
                 Assert.Equal("(1.25, 0.50, 3.00)", Text(row, "tb_ind"));
                 Assert.Equal("1.257 0.5 3", row.indices);
+                Assert.Equal("(-1.25, 0.29, -0.50)", Text(new CutPlaneRecord(-1.25, 0.29, -0.5, 0), "tb_ind"));
             }
             finally
             {
