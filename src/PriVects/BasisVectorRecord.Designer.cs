@@ -31,9 +31,9 @@ namespace PriVects
             this.lblbi = new System.Windows.Forms.Label();
             this.lblname = new System.Windows.Forms.Label();
             this.tbx = new System.Windows.Forms.TextBox();
-            this.textBox1 = new System.Windows.Forms.TextBox();
-            this.textBox2 = new System.Windows.Forms.TextBox();
-            this.label4 = new System.Windows.Forms.Label();
+            this.tby = new System.Windows.Forms.TextBox();
+            this.tbz = new System.Windows.Forms.TextBox();
+            this.lblx = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // lblbi
@@ -67,47 +67,47 @@ namespace PriVects
             this.tbx.TabIndex = 1;
             this.tbx.Text = "textBox1";
             // 
-            // textBox1
+            // tby
             // 
-            this.textBox1.AutoSize = false;
-            this.textBox1.BackColor = System.Drawing.Color.LightSteelBlue;
-            this.textBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.textBox1.Location = new System.Drawing.Point(166, 4);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.ReadOnly = true;
-            this.textBox1.Size = new System.Drawing.Size(44, 16);
-            this.textBox1.TabIndex = 1;
-            this.textBox1.Text = "textBox1";
+            this.tby.AutoSize = false;
+            this.tby.BackColor = System.Drawing.Color.LightSteelBlue;
+            this.tby.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tby.Location = new System.Drawing.Point(166, 4);
+            this.tby.Name = "tby";
+            this.tby.ReadOnly = true;
+            this.tby.Size = new System.Drawing.Size(44, 16);
+            this.tby.TabIndex = 1;
+            this.tby.Text = "textBox1";
             // 
-            // textBox2
+            // tbz
             // 
-            this.textBox2.AutoSize = false;
-            this.textBox2.BackColor = System.Drawing.Color.LightSteelBlue;
-            this.textBox2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.textBox2.Location = new System.Drawing.Point(216, 4);
-            this.textBox2.Name = "textBox2";
-            this.textBox2.ReadOnly = true;
-            this.textBox2.Size = new System.Drawing.Size(44, 16);
-            this.textBox2.TabIndex = 1;
-            this.textBox2.Text = "textBox1";
+            this.tbz.AutoSize = false;
+            this.tbz.BackColor = System.Drawing.Color.LightSteelBlue;
+            this.tbz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tbz.Location = new System.Drawing.Point(216, 4);
+            this.tbz.Name = "tbz";
+            this.tbz.ReadOnly = true;
+            this.tbz.Size = new System.Drawing.Size(44, 16);
+            this.tbz.TabIndex = 1;
+            this.tbz.Text = "textBox1";
             // 
-            // label4
+            // lblx
             // 
-            this.label4.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.label4.Location = new System.Drawing.Point(312, 8);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(16, 16);
-            this.label4.TabIndex = 0;
-            this.label4.Text = "X:";
+            this.lblx.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.lblx.Location = new System.Drawing.Point(312, 8);
+            this.lblx.Name = "lblx";
+            this.lblx.Size = new System.Drawing.Size(16, 16);
+            this.lblx.TabIndex = 0;
+            this.lblx.Text = "X:";
             // 
             // BasisVectorRecord
             // 
             this.Controls.Add(this.tbx);
             this.Controls.Add(this.lblbi);
             this.Controls.Add(this.lblname);
-            this.Controls.Add(this.textBox1);
-            this.Controls.Add(this.textBox2);
-            this.Controls.Add(this.label4);
+            this.Controls.Add(this.tby);
+            this.Controls.Add(this.tbz);
+            this.Controls.Add(this.lblx);
             this.Name = "BasisVectorRecord";
             this.Size = new System.Drawing.Size(268, 24);
             this.Load += new System.EventHandler(this.BasisVectorRecord_Load);
@@ -119,9 +119,9 @@ namespace PriVects
 
         private System.Windows.Forms.Label lblbi;
         private System.Windows.Forms.TextBox tbx;
-        private System.Windows.Forms.TextBox textBox1;
-        private System.Windows.Forms.TextBox textBox2;
-        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.TextBox tby;
+        private System.Windows.Forms.TextBox tbz;
+        private System.Windows.Forms.Label lblx;
         private System.Windows.Forms.Label lblname;
     }
 }

@@ -49,8 +49,8 @@ namespace PriVects
 		private void BasisVectorRecord_Load(object sender, EventArgs e)
 		{
 			tbx.Text=this.X.ToString();
-			textBox1.Text=this.Y.ToString();
-			textBox2.Text=this.Z.ToString();
+			tby.Text=this.Y.ToString();
+			tbz.Text=this.Z.ToString();
 			this.lblname.Text=NM;
 			this.lblbi.Text="B"+C.ToString()+":";
 
@@ -72,8 +72,8 @@ namespace PriVects
 		public void toCartesian()
 		{
 			tbx.Text=this.X.ToString();
-			textBox1.Text=this.Y.ToString();
-			textBox2.Text=this.Z.ToString();
+			tby.Text=this.Y.ToString();
+			tbz.Text=this.Z.ToString();
 		}
 
 		/// <summary>
@@ -82,8 +82,8 @@ namespace PriVects
 		public void toFractional()
 		{
 			tbx.Text=this.FX.ToString();
-			textBox1.Text=this.FY.ToString();
-			textBox2.Text=this.FZ.ToString();
+			tby.Text=this.FY.ToString();
+			tbz.Text=this.FZ.ToString();
 		}
 		#endregion
 	}

@@ -41,8 +41,8 @@ namespace PriVects.Tests
             Shown(row, () =>
             {
                 Assert.Equal("1.5", Text(row, "tbx"));
-                Assert.Equal("2.5", Text(row, "textBox1"));
-                Assert.Equal("3.5", Text(row, "textBox2"));
+                Assert.Equal("2.5", Text(row, "tby"));
+                Assert.Equal("3.5", Text(row, "tbz"));
                 Assert.Equal("Fe", Text(row, "lblname"));
                 Assert.Equal("B2:", Text(row, "lblbi"));
                 Assert.Equal(Color.FromArgb(192, 192, 196).ToArgb(), row.BackColor.ToArgb());
@@ -67,10 +67,10 @@ namespace PriVects.Tests
             Shown(row, () =>
             {
                 row.toFractional();
-                Assert.Equal(new[] { "0.25", "0.5", "0.75" }, new[] { Text(row, "tbx"), Text(row, "textBox1"), Text(row, "textBox2") });
+                Assert.Equal(new[] { "0.25", "0.5", "0.75" }, new[] { Text(row, "tbx"), Text(row, "tby"), Text(row, "tbz") });
                 Assert.Equal(1.5, row.X);
                 row.toCartesian();
-                Assert.Equal(new[] { "1.5", "2.5", "3.5" }, new[] { Text(row, "tbx"), Text(row, "textBox1"), Text(row, "textBox2") });
+                Assert.Equal(new[] { "1.5", "2.5", "3.5" }, new[] { Text(row, "tbx"), Text(row, "tby"), Text(row, "tbz") });
                 Assert.Equal(0.25, row.FX);
             });
         }
